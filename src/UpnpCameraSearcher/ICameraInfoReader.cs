@@ -1,0 +1,9 @@
+using System.Xml;
+
+namespace UpnpCameraSearcher
+{
+    public interface ICameraInfoReader
+    {
+        CameraInfo GetCameraInfo(XmlDocument deviceInfoXml);
+    }
+}

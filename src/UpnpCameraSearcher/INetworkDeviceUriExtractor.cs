@@ -1,0 +1,14 @@
+namespace UpnpCameraSearcher
+{
+    /// <summary>
+    /// Extracts the device URI from a device response.
+    /// </summary>
+    public interface INetworkDeviceUriExtractor
+    {
+        /// <summary>
+        /// Gets the device URI using the specified response.
+        /// </summary>
+        /// <param name="deviceResponce">The device responce.</param>
+        string GetDeviceUri(string deviceResponce);
+    }
+}

@@ -1,0 +1,8 @@
+namespace UpnpCameraSearcher
+{
+    public enum SearchFailureReason
+    {
+        NetworkNotAvailable = 0,
+        SecurityError = 1
+    }
+}
