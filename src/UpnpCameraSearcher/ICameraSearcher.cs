@@ -6,8 +6,8 @@ namespace UpnpCameraSearcher
     {
         event EventHandler<CameraInfoEventArgs> CameraFound;
         event EventHandler CameraSearchingCompleted;
-        event EventHandler CameraSerachingCancelled;
-		event EventHandler<SearchFailedEventArgs> CameraSerachingFailed;
+        event EventHandler CameraSearchingCancelled;
+		event EventHandler<SearchFailedEventArgs> CameraSearchingFailed;
 
         void StartSearch(TimeSpan timeSpan);
         void StopSearch();
