@@ -8,7 +8,7 @@ namespace UpnpCameraSearcher
         /// <summary>
         /// Gets the device URI using the specified response.
         /// </summary>
-        /// <param name="deviceResponce">The device responce.</param>
-        string GetDeviceUri(string deviceResponce);
+        /// <param name="deviceResponse">The device response.</param>
+        string GetDeviceUri(string deviceResponse);
     }
 }

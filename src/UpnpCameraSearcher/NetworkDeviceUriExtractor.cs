@@ -4,9 +4,9 @@ namespace UpnpCameraSearcher
 {
     public class NetworkDeviceUriExtractor : INetworkDeviceUriExtractor
     {
-        public string GetDeviceUri(string deviceResponce)
+        public string GetDeviceUri(string deviceResponse)
         {
-            return Regex.Match(deviceResponce, "(?im)^location:(.*)$").Groups[1].Value.Trim();
+            return Regex.Match(deviceResponse, "(?im)^location:(.*)$").Groups[1].Value.Trim();
         }
     }
 }
