@@ -9,7 +9,7 @@ namespace UpnpCameraSearcher
         event EventHandler CameraSearchingCancelled;
 		event EventHandler<SearchFailedEventArgs> CameraSearchingFailed;
 
-        void StartSearch(TimeSpan timeSpan);
+        void StartSearch(TimeSpan timeOut);
         void StopSearch();
     }
 }
